@@ -10,7 +10,7 @@ namespace Z_Youtube_Downloader_Lite.My.Resources
 
         internal static ResourceManager ResourceManager
         {
-            get { return _ResourceManager ?? (_ResourceManager = new ResourceManager(typeof(Resources))); }
+            get { return _ResourceManager ?? (_ResourceManager = new ResourceManager("Z_Youtube_Downloader_Lite.My.Resources", typeof(Resources).Assembly)); }
         }
 
         // The sound played when a download finishes.
