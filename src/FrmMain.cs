@@ -80,7 +80,7 @@ namespace Z_Youtube_Downloader_Lite
                 {
                     _Items.Add(WCConvert, ItemProgress);
                 }
-                WCConvert.DownloadDataTaskAsync(new Uri(string.Format("http://api.convert2mp3.cc/check.php?v={0}&f={1}&h={2}", ID, Format, DateAndTime.Now.Ticks)));
+                WCConvert.DownloadDataTaskAsync(new Uri(string.Format(My.MySettingsProperty.Settings.CheckUrl, ID, Format, DateAndTime.Now.Ticks)));
             }
         }
 
@@ -104,7 +104,7 @@ namespace Z_Youtube_Downloader_Lite
                 if (Operators.CompareString(Variaveis[0].ToLower(), "ok", false) == 0)
                 {
                     Uri DownloadUri = null;
-                    if (Variaveis.Length < 4 || !Uri.TryCreate(string.Format("http://dl{0}.downloader.space/dl.php?id={1}", Uri.EscapeDataString(Variaveis[1]), Uri.EscapeDataString(Variaveis[2])), UriKind.Absolute, out DownloadUri))
+                    if (Variaveis.Length < 4 || !Uri.TryCreate(string.Format(My.MySettingsProperty.Settings.DownloadUrl, Uri.EscapeDataString(Variaveis[1]), Uri.EscapeDataString(Variaveis[2])), UriKind.Absolute, out DownloadUri))
                     {
                         Item.SubItems[1].Text = "Can\'t convert this video (Error Code: 0x0001A) '" + Item.SubItems[2].Text + "'.";
                         return;
@@ -224,7 +224,7 @@ namespace Z_Youtube_Downloader_Lite
         {
             foreach (ListViewItem Item in LVDownloads.SelectedItems)
             {
-                var Value = _Items.ElementAt(Item.Index);
+                var Value = _Items.First(x => x.Value == Item);
                 Value.Key.CancelAsync();
             }
         }
