@@ -31,7 +31,7 @@ namespace Z_Youtube_Downloader_Lite.Tests
             MySettingsProperty.Settings["DownloadUrl"] = "http://127.0.0.1:" + Port + "/dl.php?id={1}";
             Form = MainWindowTests.Open();
             Form.txtDiretorio.Text = Saved;
-            Watch.Tick += (sender, e) => Seen.UnionWith(Form.LVDownloads.Items.Cast<ListViewItem>().Select(Row => Row.SubItems[1].Text.Split('-')[0]));
+            Watch.Tick += (sender, e) => Seen.UnionWith(Form.LVDownloads.Items.Cast<ListViewItem>().Select(Row => Row.SubItems[1].Text));
             Watch.Start();
         }
 
