@@ -16,7 +16,7 @@ namespace Z_Youtube_Downloader_Lite.Tests
     // with backslashes: the tests run with MONO_IOMAP=all, as the program does.
     public class DownloadTests : IDisposable
     {
-        private readonly string Videos = Folder(), Saved = Folder();
+        private readonly string Videos = MainWindowTests.Folder(), Saved = MainWindowTests.Folder();
         private readonly Service Service;
         private readonly FrmMain Form;
         private readonly HashSet<string> Seen = new HashSet<string>();
@@ -42,11 +42,6 @@ namespace Z_Youtube_Downloader_Lite.Tests
             Service.Stop();
             Directory.Delete(Videos, true);
             Directory.Delete(Saved, true);
-        }
-
-        private static string Folder()
-        {
-            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
         }
 
         private static int FreePort()

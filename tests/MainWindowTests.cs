@@ -24,6 +24,11 @@ namespace Z_Youtube_Downloader_Lite.Tests
             return Done();
         }
 
+        internal static string Folder()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+        }
+
         internal static FrmMain Open()
         {
             var Form = new FrmMain();
@@ -79,7 +84,7 @@ namespace Z_Youtube_Downloader_Lite.Tests
             Form.txtDiretorio.Text = Typed;
             Assert.Equal(Typed, MySettingsProperty.Settings.Diretorio);
 
-            string Dropped = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string Dropped = Folder();
             Drop(Form.LVDownloads, Path.Combine(Dropped, "not-a-folder.mp3"));
             Assert.Equal(Typed, Form.txtDiretorio.Text);
             Drop(Form.PLBackground, Dropped);
@@ -121,7 +126,7 @@ namespace Z_Youtube_Downloader_Lite.Tests
         [Fact]
         public void ClosingTheMainWindowEndsTheProgramAndSavesTheFolder()
         {
-            string Home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string Home = Folder();
             var Start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(FrmMain).Assembly.CodeBase).LocalPath + "\"") { UseShellExecute = false };
             Start.EnvironmentVariables["HOME"] = Home;
             Start.EnvironmentVariables.Remove("XDG_CONFIG_HOME");
