@@ -134,7 +134,8 @@ namespace Z_Youtube_Downloader_Lite
                 else if (Operators.CompareString(Variaveis[0].ToLower(), "download", false) == 0)
                     Item.SubItems[1].Text = "Converting video ... " + Variaveis.Last();
                 SyncDelay(5000);
-                ConvertTo(Item.Text, Item.SubItems[2].Text, false, Item);
+                if (Item.ListView != null)
+                    ConvertTo(Item.Text, Item.SubItems[2].Text, false, Item);
             }
         }
 
@@ -224,8 +225,8 @@ namespace Z_Youtube_Downloader_Lite
         {
             foreach (ListViewItem Item in LVDownloads.SelectedItems)
             {
-                var Value = _Items.First(x => x.Value == Item);
-                Value.Key.CancelAsync();
+                var Value = _Items.FirstOrDefault(x => x.Value == Item);
+                Value.Key?.CancelAsync();
             }
         }
 
@@ -239,6 +240,7 @@ namespace Z_Youtube_Downloader_Lite
                 My.MySettingsProperty.Settings.Diretorio = FolderDialog.SelectedPath;
                 txtDiretorio.Text = FolderDialog.SelectedPath;
             }
+            FolderDialog.Dispose();
 
         }
 
@@ -306,7 +308,8 @@ namespace Z_Youtube_Downloader_Lite
             {
                 try
                 {
-                    My.MyProject.Computer.FileSystem.DeleteFile(Conversions.ToString(Item.Tag));
+                    if (File.Exists(Conversions.ToString(Item.Tag)))
+                        My.MyProject.Computer.FileSystem.DeleteFile(Conversions.ToString(Item.Tag));
                     LVDownloads.Items.Remove(Item);
                 }
                 catch (Exception)

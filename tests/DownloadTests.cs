@@ -124,7 +124,20 @@ namespace Z_Youtube_Downloader_Lite.Tests
             Form.DeleteToolStripMenuItem.PerformClick();
 
             ListViewItem Running = Download("large", 1);
+            Exception Thrown = null;
+            var WhileConverting = new Timer { Interval = 50 };
+            WhileConverting.Tick += (sender, e) =>
+            {
+                if (!Running.SubItems[1].Text.StartsWith("Converting"))
+                    return;
+                WhileConverting.Stop();
+                Select(Running);
+                try { Form.CTXCancelar.PerformClick(); }
+                catch (Exception Error) { Thrown = Error; }
+            };
+            WhileConverting.Start();
             Assert.Matches(@"^Downloading \.\.\. - [\d.]+ (Bytes|KB|MB)/2 GB$", Progress(Running, t => t.StartsWith("Downloading")));
+            Assert.Null(Thrown);
             Select(Running);
             Form.CTXCancelar.PerformClick();
             Assert.Equal("Cancelled...", Progress(Running, t => t == "Cancelled...", 10000));
@@ -155,6 +168,7 @@ namespace Z_Youtube_Downloader_Lite.Tests
                 }
             };
             Closer.Start();
+            Failed.Tag = "/proc/self/status"; // a file that no user may delete, like one in use
             Select(Failed);
             Form.DeleteToolStripMenuItem.PerformClick();
             Closer.Stop();
