@@ -38,7 +38,7 @@ namespace Z_Youtube_Downloader_Lite
 
         private void txtDiretorio_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
         {
-            string Dir = Conversions.ToString(NewLateBinding.LateIndexGet(e.Data.GetData(System.Windows.Forms.DataFormats.FileDrop), new object[] { 0 }, null));
+            string Dir = ((string[])e.Data.GetData(DataFormats.FileDrop))[0];
             if (Directory.Exists(Dir))
             {
                 My.MySettingsProperty.Settings.Diretorio = Dir;
@@ -101,7 +101,7 @@ namespace Z_Youtube_Downloader_Lite
                 _Items.Remove((WebClient)sender);
                 Json = System.Text.Encoding.UTF8.GetString(e.Result).Replace(" %|", " %");
                 Variaveis = Strings.Split(Json, "|");
-                if (Operators.CompareString(Variaveis[0].ToLower(), "ok", false) == 0)
+                if (Variaveis[0].ToLower() == "ok")
                 {
                     Uri DownloadUri = null;
                     if (Variaveis.Length < 4 || !Uri.TryCreate(string.Format(My.MySettingsProperty.Settings.DownloadUrl, Uri.EscapeDataString(Variaveis[1]), Uri.EscapeDataString(Variaveis[2])), UriKind.Absolute, out DownloadUri))
@@ -126,12 +126,12 @@ namespace Z_Youtube_Downloader_Lite
                     }
                     return;
                 }
-                else if (Operators.CompareString(Json.ToLower(), "error|1", false) == 0 | Operators.CompareString(Json.ToLower(), "error|5", false) == 0 | Operators.CompareString(Json, null, false) == 0)
+                else if (Json.ToLower() == "error|1" || Json.ToLower() == "error|5" || Json.Length == 0)
                 {
                     Item.SubItems[1].Text = "Can\'t convert this video (Error Code: 0x0001A) '" + Item.SubItems[2].Text + "'.";
                     return;
                 }
-                else if (Operators.CompareString(Variaveis[0].ToLower(), "download", false) == 0)
+                else if (Variaveis[0].ToLower() == "download")
                     Item.SubItems[1].Text = "Converting video ... " + Variaveis.Last();
                 SyncDelay(5000);
                 if (Item.ListView != null)
@@ -150,8 +150,8 @@ namespace Z_Youtube_Downloader_Lite
             {
                 try
                 {
-                    if (File.Exists(Conversions.ToString(_Items[((WebClient)sender)].Tag)))
-                        File.Delete(Conversions.ToString(_Items[((WebClient)sender)].Tag));
+                    if (File.Exists((string)_Items[((WebClient)sender)].Tag))
+                        File.Delete((string)_Items[((WebClient)sender)].Tag);
                 }
                 catch (Exception)
                 {
@@ -162,8 +162,8 @@ namespace Z_Youtube_Downloader_Lite
             {
                 try
                 {
-                    if (File.Exists(Conversions.ToString(_Items[((WebClient)sender)].Tag)))
-                        File.Delete(Conversions.ToString(_Items[((WebClient)sender)].Tag));
+                    if (File.Exists((string)_Items[((WebClient)sender)].Tag))
+                        File.Delete((string)_Items[((WebClient)sender)].Tag);
                 }
                 catch (Exception)
                 {
@@ -258,16 +258,14 @@ namespace Z_Youtube_Downloader_Lite
             DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
         private void FrmMain_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp();
+            ProjectData.EndApp();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
         private void FrmMain_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp();
+            ProjectData.EndApp();
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
@@ -308,8 +306,8 @@ namespace Z_Youtube_Downloader_Lite
             {
                 try
                 {
-                    if (File.Exists(Conversions.ToString(Item.Tag)))
-                        My.MyProject.Computer.FileSystem.DeleteFile(Conversions.ToString(Item.Tag));
+                    if (File.Exists((string)Item.Tag))
+                        My.MyProject.Computer.FileSystem.DeleteFile((string)Item.Tag);
                     LVDownloads.Items.Remove(Item);
                 }
                 catch (Exception)
