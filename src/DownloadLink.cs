@@ -26,7 +26,7 @@ namespace Z_Youtube_Downloader_Lite
         {
             ID = TextBox1.Text;
             Format = CBFormat.Text;
-            DialogResult = System.Windows.Forms.DialogResult.OK;
+            DialogResult = DialogResult.OK;
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Z_Youtube_Downloader_Lite
             My.MySettingsProperty.Settings.Diretorio = txtDiretorio.Text;
         }
 
-        private void txtDiretorio_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
+        private void txtDiretorio_DragDrop(object sender, DragEventArgs e)
         {
             string Dir = ((string[])e.Data.GetData(DataFormats.FileDrop))[0];
             if (Directory.Exists(Dir))
@@ -46,16 +46,16 @@ namespace Z_Youtube_Downloader_Lite
             }
         }
 
-        private void txtDiretorio_DragEnter(object sender, System.Windows.Forms.DragEventArgs e)
+        private void txtDiretorio_DragEnter(object sender, DragEventArgs e)
         {
-            if (e.Data.GetDataPresent(System.Windows.Forms.DataFormats.FileDrop))
-                e.Effect = System.Windows.Forms.DragDropEffects.All;
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+                e.Effect = DragDropEffects.All;
         }
 
         private void CTXAdicionar_Click(object sender, EventArgs e)
         {
             DownloadLink FrmAdd = My.MyProject.Forms.DownloadLink;
-            if (FrmAdd.ShowDialogEx() == System.Windows.Forms.DialogResult.OK)
+            if (FrmAdd.ShowDialogEx() == DialogResult.OK)
                 ConvertTo(FrmAdd.ID, FrmAdd.Format, true);
         }
 
@@ -89,28 +89,27 @@ namespace Z_Youtube_Downloader_Lite
             string Json = "";
             string[] Variaveis;
             if (e.Cancelled)
-                _Items[((WebClient)sender)].SubItems[1].Text = "Cancelled...";
+                _Items[(WebClient)sender].SubItems[1].Text = "Cancelled...";
             else if (e.Error != null)
             {
-                _Items[((WebClient)sender)].SubItems[1].Text = "Error: " + e.Error.Message;
+                _Items[(WebClient)sender].SubItems[1].Text = "Error: " + e.Error.Message;
             }
             else if (e.Result != null)
             {
                 var Item = _Items[(WebClient)sender];
-                var Dw = default(WebClient);
                 _Items.Remove((WebClient)sender);
-                Json = System.Text.Encoding.UTF8.GetString(e.Result).Replace(" %|", " %");
+                Json = Encoding.UTF8.GetString(e.Result).Replace(" %|", " %");
                 Variaveis = Strings.Split(Json, "|");
                 if (Variaveis[0].ToLower() == "ok")
                 {
                     Uri DownloadUri = null;
                     if (Variaveis.Length < 4 || !Uri.TryCreate(string.Format(My.MySettingsProperty.Settings.DownloadUrl, Uri.EscapeDataString(Variaveis[1]), Uri.EscapeDataString(Variaveis[2])), UriKind.Absolute, out DownloadUri))
                     {
-                        Item.SubItems[1].Text = "Can\'t convert this video (Error Code: 0x0001A) '" + Item.SubItems[2].Text + "'.";
+                        Item.SubItems[1].Text = "Can't convert this video (Error Code: 0x0001A) '" + Item.SubItems[2].Text + "'.";
                         return;
                     }
                     Item.SubItems[1].Text = "Gathering Video Info...";
-                    using (Dw = new WebClient())
+                    using (var Dw = new WebClient())
                     {
                         Dw.Proxy = null;
                         Dw.Headers.Add("User-Agent", "Mozilla/5.0 (Windows NT 6.2; rv:52.0) Gecko/20100101 Firefox/52.0");
@@ -128,7 +127,7 @@ namespace Z_Youtube_Downloader_Lite
                 }
                 else if (Json.ToLower() == "error|1" || Json.ToLower() == "error|5" || Json.Length == 0)
                 {
-                    Item.SubItems[1].Text = "Can\'t convert this video (Error Code: 0x0001A) '" + Item.SubItems[2].Text + "'.";
+                    Item.SubItems[1].Text = "Can't convert this video (Error Code: 0x0001A) '" + Item.SubItems[2].Text + "'.";
                     return;
                 }
                 else if (Variaveis[0].ToLower() == "download")
@@ -141,7 +140,7 @@ namespace Z_Youtube_Downloader_Lite
 
         private void X_DownloadFileProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
-            _Items[((WebClient)sender)].SubItems[1].Text = string.Format("Downloading ... - {0}/{1}", FileSize(e.BytesReceived), FileSize(e.TotalBytesToReceive));
+            _Items[(WebClient)sender].SubItems[1].Text = string.Format("Downloading ... - {0}/{1}", FileSize(e.BytesReceived), FileSize(e.TotalBytesToReceive));
         }
 
         private void X_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
@@ -150,34 +149,34 @@ namespace Z_Youtube_Downloader_Lite
             {
                 try
                 {
-                    if (File.Exists((string)_Items[((WebClient)sender)].Tag))
-                        File.Delete((string)_Items[((WebClient)sender)].Tag);
+                    if (File.Exists((string)_Items[(WebClient)sender].Tag))
+                        File.Delete((string)_Items[(WebClient)sender].Tag);
                 }
                 catch (Exception)
                 {
                 }
-                _Items[((WebClient)sender)].SubItems[1].Text = "Cancelled...";
+                _Items[(WebClient)sender].SubItems[1].Text = "Cancelled...";
             }
             else if (e.Error != null)
             {
                 try
                 {
-                    if (File.Exists((string)_Items[((WebClient)sender)].Tag))
-                        File.Delete((string)_Items[((WebClient)sender)].Tag);
+                    if (File.Exists((string)_Items[(WebClient)sender].Tag))
+                        File.Delete((string)_Items[(WebClient)sender].Tag);
                 }
                 catch (Exception)
                 {
                 }
-                _Items[((WebClient)sender)].SubItems[1].Text = "Error: " + e.Error.Message;
+                _Items[(WebClient)sender].SubItems[1].Text = "Error: " + e.Error.Message;
             }
             else if (e.UserState != null)
             {
                 var OK = new SoundPlayer(Resources._12);
                 OK.Play();
                 OK.Dispose();
-                _Items[((WebClient)sender)].SubItems[1].Text = "Successfully...";
+                _Items[(WebClient)sender].SubItems[1].Text = "Successfully...";
                 NotifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
-                NotifyIcon1.BalloonTipText = _Items[((WebClient)sender)].SubItems[0].Text + " Successfully Downloaded!";
+                NotifyIcon1.BalloonTipText = _Items[(WebClient)sender].SubItems[0].Text + " Successfully Downloaded!";
                 NotifyIcon1.BalloonTipTitle = "Downloaded Successfully!";
                 NotifyIcon1.ShowBalloonTip(8000);
             }
@@ -235,7 +234,7 @@ namespace Z_Youtube_Downloader_Lite
             var FolderDialog = new FolderBrowserDialog();
             FolderDialog.ShowNewFolderButton = true;
             FolderDialog.Description = "Select Directory :)";
-            if (FolderDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (FolderDialog.ShowDialog() == DialogResult.OK)
             {
                 My.MySettingsProperty.Settings.Diretorio = FolderDialog.SelectedPath;
                 txtDiretorio.Text = FolderDialog.SelectedPath;
@@ -255,15 +254,15 @@ namespace Z_Youtube_Downloader_Lite
             ID = TextBox2.Text;
             Format = CBFormat.Text;
             ConvertTo(ID, Format);
-            DialogResult = System.Windows.Forms.DialogResult.OK;
+            DialogResult = DialogResult.OK;
         }
 
-        private void FrmMain_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+        private void FrmMain_FormClosed(object sender, FormClosedEventArgs e)
         {
             ProjectData.EndApp();
         }
 
-        private void FrmMain_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             ProjectData.EndApp();
         }
@@ -278,15 +277,15 @@ namespace Z_Youtube_Downloader_Lite
         {
             if (Clipboard.GetText().Contains("https://www.youtube.com/watch?v="))
             {
-                TextBox1.Text = (Clipboard.GetText());
-                TextBox2.Text = (Clipboard.GetText().Replace("https://www.youtube.com/watch?v=", ""));
+                TextBox1.Text = Clipboard.GetText();
+                TextBox2.Text = Clipboard.GetText().Replace("https://www.youtube.com/watch?v=", "");
             }
         }
 
         private void Button3_Click(object sender, EventArgs e)
         {
             DownloadLink FrmAdd = My.MyProject.Forms.DownloadLink;
-            if (FrmAdd.ShowDialogEx() == System.Windows.Forms.DialogResult.OK)
+            if (FrmAdd.ShowDialogEx() == DialogResult.OK)
                 ConvertTo(FrmAdd.ID, FrmAdd.Format);
 
         }
