@@ -65,7 +65,7 @@ namespace Z_Youtube_Downloader_Lite
             {
                 WCConvert.Proxy = null;
                 WCConvert.Headers.Add("User-Agent", "Mozilla/5.0 (Windows NT 6.2; rv:52.0) Gecko/20100101 Firefox/52.0");
-                WCConvert.DownloadDataCompleted += X_DownloadDataCompleted;
+                WCConvert.DownloadDataCompleted += WCConvert_DownloadDataCompleted;
                 if (AddNewItem)
                 {
                     var item = new ListViewItem();
@@ -84,7 +84,7 @@ namespace Z_Youtube_Downloader_Lite
             }
         }
 
-        private void X_DownloadDataCompleted(object sender, DownloadDataCompletedEventArgs e)
+        private void WCConvert_DownloadDataCompleted(object sender, DownloadDataCompletedEventArgs e)
         {
             string Json = "";
             string[] Variaveis;
@@ -113,8 +113,8 @@ namespace Z_Youtube_Downloader_Lite
                     {
                         Dw.Proxy = null;
                         Dw.Headers.Add("User-Agent", "Mozilla/5.0 (Windows NT 6.2; rv:52.0) Gecko/20100101 Firefox/52.0");
-                        Dw.DownloadProgressChanged += X_DownloadFileProgressChanged;
-                        Dw.DownloadFileCompleted += X_DownloadFileCompleted;
+                        Dw.DownloadProgressChanged += Dw_DownloadProgressChanged;
+                        Dw.DownloadFileCompleted += Dw_DownloadFileCompleted;
                         Item.Text = ToName(Variaveis[3]);
                         _Items.Add(Dw, Item);
                         string Local = string.Format(@"{0}\{1}.{2}", txtDiretorio.Text, Item.Text, Item.SubItems[2].Text);
@@ -138,12 +138,12 @@ namespace Z_Youtube_Downloader_Lite
             }
         }
 
-        private void X_DownloadFileProgressChanged(object sender, DownloadProgressChangedEventArgs e)
+        private void Dw_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             _Items[(WebClient)sender].SubItems[1].Text = string.Format("Downloading ... - {0}/{1}", FileSize(e.BytesReceived), FileSize(e.TotalBytesToReceive));
         }
 
-        private void X_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
+        private void Dw_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
             if (e.Cancelled)
             {
